@@ -1,0 +1,1 @@
+<%@ Application Inherits="DraroVo.MvcApplication" Language="C#" %>
