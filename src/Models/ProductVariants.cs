@@ -58,7 +58,7 @@ namespace DraroVo.Models
                new ProductVariants{Product="Test3"},
                new ProductVariants{Product="Test4"},
                new ProductVariants{Product="Test5"}
-            }.AsQueryable(); ;
+            }.AsQueryable();
         }
 
         /// <summary>
